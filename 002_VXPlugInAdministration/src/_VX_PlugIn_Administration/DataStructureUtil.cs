@@ -23,10 +23,6 @@ namespace _VX_PlugIn_Administration
         private string _strVxSystemName = "";
         private string _strVxUserName = "";
         private string _strVxPassword = "";
-        /// <summary>
-        /// No public property exposes this value; it only round-trips between the file and this
-        /// instance.
-        /// </summary>
         private int _iRegistrationPort = 9996; // default port for real-time event
         private int _iRatio = 35;
         private int _iMinSize = 200;
@@ -107,6 +103,12 @@ namespace _VX_PlugIn_Administration
         {
             get { return _strVxPassword; }
             set { _strVxPassword = value; }
+        }
+
+        public int RegistrationPort
+        {
+            get { return _iRegistrationPort; }
+            set { _iRegistrationPort = value; }
         }
 
         public int Ratio
@@ -457,6 +459,7 @@ namespace _VX_PlugIn_Administration
         /// copies value-type fields unconditionally, so these defaults, not the ones in AppsConfig,
         /// apply to files that lack an element. Keep both sets equal.
         /// </summary>
+        // Server Settings
         public string OdbcDSN;
         public string UserName;
         public string Password;
@@ -466,6 +469,7 @@ namespace _VX_PlugIn_Administration
         public string VxUserName;
         public string VxPassword;
         public int RegistrationPort = 9996; // default for real-time event
+        // UI Settings
         public int Ratio = 35;
         public int MinSize = 200;
         public int MaxSize = 2000;
@@ -511,6 +515,25 @@ namespace _VX_PlugIn_Administration
         public Boolean AckNeeded;
         public int AutoAcknowledge;
         public string SnoozeIntervals;
+
+        // The comma-separated SnoozeIntervals text as the interval list a VX situation holds.
+        public List<int> GetSnoozeIntervals()
+        {
+            List<int> intervals = new List<int>();
+            if (!String.IsNullOrEmpty(SnoozeIntervals))
+            {
+                foreach (string interval in SnoozeIntervals.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+                {
+                    intervals.Add(Convert.ToInt32(interval.Trim()));
+                }
+            }
+            return intervals;
+        }
+
+        public bool CompareSnoozeIntervals(List<int> serverList)
+        {
+            return serverList != null && GetSnoozeIntervals().SequenceEqual(serverList);
+        }
     }
 
     // Camera
@@ -575,14 +598,15 @@ namespace _VX_PlugIn_Administration
     // Access Event
     public class AccessEvent
     {
-        public int ObjectIdHi;
-        public int ObjectIdLo;
+        public int ObjectIdHi;              // Primary Key part #1 - SystemId
+        public int ObjectIdLo;              // Primary Key part #2 - EventId
         public DateTime TimeStamp;
         public Int16 EventClass;
-        public string CardNumberString;
-        public int CardNumber;
-        public int SiteCode;
+        public string CardNumberString;     // Card Number (Matrix)
+        public int CardNumber;              // Card Number (Continuum)
+        public int SiteCode;                // Card Site Code
         public int PersonIdLo;
+        public string Name;
         public string Department;
     }
 
