@@ -1,4 +1,6 @@
 #pragma warning disable 1591
+using CyraVan = MELSALIN.Video.Extensions.VideoObject;
+using EnduraAPI.Endura;
 
 namespace EnduraAPI.PositioningControl {
     

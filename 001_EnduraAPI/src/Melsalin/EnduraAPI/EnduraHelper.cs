@@ -1188,7 +1188,7 @@ namespace Melsalin.EnduraAPI
             string sessionId = GetSessionId(vo, sp);
             try
             {
-                using (StreamControlPortTypeClient streamControl = this.CreateService<StreamControlPortTypeClient>(FrameRateCalculator.Camera.StreamControlUrl))
+                using (StreamControlPortTypeClient streamControl = CreateService<StreamControlPortTypeClient>(FrameRateCalculator.Camera.StreamControlUrl))
                 {
                     string time = startTime.ToUniversalTime().ToString("s");
                     // For a 90-second span, the text sent is the mark followed by "(Duration:90
