@@ -147,6 +147,17 @@ namespace VXPlugIn.Tests
         }
 
         [Fact]
+        public void ReconnectDropsTheCachesAndLogsInAgain()
+        {
+            VxEventHandler handler = Start(NewConfig(), NewVx());
+            Assert.NotNull(handler.GetSituationTypes());
+            Call(handler, "ForceReconnect");
+            Assert.Null(handler.GetSituationTypes());
+            Assert.Null(Field(handler, "_vxSystem"));   // the stand-in refuses the licence
+            Assert.Contains("NOT connected", handler.GetStatus());
+        }
+
+        [Fact]
         public void FindSituationTakesTheLastMatchingEntry()
         {
             AppsConfig config = NewConfig();
