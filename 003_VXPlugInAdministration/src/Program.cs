@@ -46,7 +46,9 @@ namespace Events
                 }
             }
 
-            // The worker thread is a foreground thread that only its finalizer stops
+            // The worker thread is a foreground thread that only the handler's finalizer stops; that
+            // finalizer's Join would wait on the worker that the runtime suspends at exit, so it is skipped.
+            GC.SuppressFinalize(handler);
             Environment.Exit(0);
         }
     }
