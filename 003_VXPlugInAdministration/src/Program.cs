@@ -28,7 +28,10 @@ namespace Events
                         Console.WriteLine(handler.GetStatus());
                         break;
                     case "debug":
-                        handler.SetDebug(Convert.ToInt32(argument));
+                        int level;
+                        if (!int.TryParse(argument, out level))
+                            goto default;
+                        handler.SetDebug(level);
                         break;
                     case "cameras":
                         Console.WriteLine(handler.GetDataSourceInfo(argument));

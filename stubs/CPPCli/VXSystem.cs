@@ -1,5 +1,5 @@
-// Stand-in for the VX server's .NET SDK (namespace CPPCli) and the server behind it: only the
-// members the event injector calls. Each server address keeps its monitors, data sources,
+// Stand-in for the VX server's .NET SDK (namespace CPPCli) and the server behind it: the members the
+// event injector calls, and InjectedEvents for tests and tries to read what the server received. Each server address keeps its monitors, data sources,
 // situations, devices and injected events in memory, seeded from vx-seed.txt beside this assembly.
 // Login always refuses the integration's licence.
 using System;

@@ -126,9 +126,6 @@ namespace EnduraDevices
                 case "StreamControl.Play":
                 case "StreamControl.Reverse":
                     return E("streamPos", Find(op).Play(float.Parse(Arg(op, "speed"), CultureInfo.InvariantCulture), name == "Play"));
-                case "StreamControl.Pause":
-                    Find(op).Play(0, true);
-                    return null;
                 case "StreamControl.Seek":
                     return E("seekTime", Find(op).Seek(ParseTime(Arg(op, "startTime"))).ToString("s"));
                 case "StreamControl.FrameAdvance":

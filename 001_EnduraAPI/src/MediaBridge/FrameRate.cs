@@ -7,15 +7,12 @@ namespace EnduraAPI.MediaBridge
 {
     public class FrameRateEventArgs : EventArgs
     {
-        public FrameRateEventArgs(FrameType desiredFrameType, VideoCIF desiredVideoCIF)
+        public FrameRateEventArgs(FrameType desiredFrameType)
         {
             DesiredFrameType = desiredFrameType;
-            DesiredVideoCIF = desiredVideoCIF;
         }
 
         public FrameType DesiredFrameType { get; private set; }
-
-        public VideoCIF DesiredVideoCIF { get; private set; }
     }
 
     /// <summary>
@@ -57,10 +54,6 @@ namespace EnduraAPI.MediaBridge
         public AutoResetEvent FillBufferReset { get; private set; }
 
         public FrameType CurrentFrameType { get; private set; }
-
-        public int ImageWidth { get; private set; }
-
-        public int ImageHeight { get; private set; }
 
         public DateTime CurrentFrameTime
         {
@@ -104,10 +97,11 @@ namespace EnduraAPI.MediaBridge
             Reset();
         }
 
+        /// <summary>
+        /// The image size is the renderer's, and no renderer is here: nothing keeps it.
+        /// </summary>
         public void SetImageSize(int width, int height)
         {
-            ImageWidth = width;
-            ImageHeight = height;
         }
 
         public void SetMaxFrameRate(int framesPerSecond)
@@ -143,7 +137,7 @@ namespace EnduraAPI.MediaBridge
             var handler = SpeedChangeNeeded;
             if (handler != null)
             {
-                handler(this, new FrameRateEventArgs(desiredFrameType, desiredVideoCIF));
+                handler(this, new FrameRateEventArgs(desiredFrameType));
             }
         }
     }
