@@ -30,7 +30,9 @@ namespace Events
                     case "debug":
                         int level;
                         if (!int.TryParse(argument, out level))
+                        {
                             goto default;
+                        }
                         handler.SetDebug(level);
                         break;
                     case "cameras":
