@@ -104,11 +104,12 @@ namespace EnduraExample
                     case "search":
                         // A new session, as the library's own rewind from live does: the live one is closed first.
                         helper.InitializeCamera(helper.CurrentCamera);
+                        DateTime start = Time(words[1]);
                         bool correct = words.Length > 3 && words[3] == "tz";
-                        helper.SearchForVideo(Time(words[1]), Time(words[2]), correct);
+                        helper.SearchForVideo(start, Time(words[2]), correct);
                         // No renderer reports frames here, so the search start, moved as the search moved it,
                         // stands for the current frame's time.
-                        helper.CurrentFrameTime = correct ? Time(words[1]).AddHours(helper.CheckTimeZone()) : Time(words[1]);
+                        helper.CurrentFrameTime = correct ? start.AddHours(helper.CheckTimeZone()) : start;
                         return "recorded " + helper.TransportUrl;
                     case "play":
                         helper.Play();

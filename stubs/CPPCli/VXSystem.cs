@@ -1,6 +1,7 @@
 // Stand-in for the VX server's .NET SDK (namespace CPPCli) and the server behind it: the members the
-// event injector calls, and InjectedEvents for tests and tries to read what the server received. Each server address keeps its monitors, data sources,
-// situations, devices and injected events in memory, seeded from vx-seed.txt beside this assembly.
+// event injector calls, and InjectedEvents for tests and tries to read what the server received.
+// Each server address keeps its monitors, data sources, situations, devices and injected events in
+// memory, seeded from vx-seed.txt beside this assembly.
 // Login always refuses the integration's licence.
 using System;
 using System.Collections.Generic;
