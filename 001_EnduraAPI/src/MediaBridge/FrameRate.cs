@@ -17,9 +17,9 @@ namespace EnduraAPI.MediaBridge
 
     /// <summary>
     /// The state shared between EnduraHelper and the video renderer of one session: the camera,
-    /// live or playback, pause, the transport URL, the frame type and rate asked for, and the
-    /// signal that wakes the playback thread. The renderer reports each frame through
-    /// CurrentFrameTime and asks for another frame type through Fire_RendererSpeedEvent.
+    /// live or playback, pause, the transport URL, the image size, the frame type and rate asked
+    /// for, and the signal that wakes the playback thread. The renderer reports each frame
+    /// through CurrentFrameTime and asks for another frame type through Fire_RendererSpeedEvent.
     /// </summary>
     public class FrameRate : IFrameRate, IDisposable
     {
@@ -54,6 +54,10 @@ namespace EnduraAPI.MediaBridge
         public AutoResetEvent FillBufferReset { get; private set; }
 
         public FrameType CurrentFrameType { get; private set; }
+
+        public int ImageWidth { get; private set; }
+
+        public int ImageHeight { get; private set; }
 
         public DateTime CurrentFrameTime
         {
@@ -97,11 +101,10 @@ namespace EnduraAPI.MediaBridge
             Reset();
         }
 
-        /// <summary>
-        /// The image size is the renderer's, and no renderer is here: nothing keeps it.
-        /// </summary>
         public void SetImageSize(int width, int height)
         {
+            ImageWidth = width;
+            ImageHeight = height;
         }
 
         public void SetMaxFrameRate(int framesPerSecond)
