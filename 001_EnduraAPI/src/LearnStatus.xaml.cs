@@ -130,9 +130,7 @@ namespace EnduraAPI
                     failed = true;
                 }
 
-                // RangeBase coerces Value into Minimum..Maximum, so this fills the bar whenever
-                // Maximum is 100 or less.
-                progressBar.Value = 100D;
+                progressBar.Value = progressBar.Maximum;
                 progressBar.Foreground = failed ? System.Windows.Media.Brushes.Red : System.Windows.Media.Brushes.Green;
                 progressBar.IsIndeterminate = false;
                 closeButton.IsEnabled = true;
@@ -197,16 +195,17 @@ namespace EnduraAPI
         bool failed;
 
         /// <summary>
-        /// Callable from worker threads. The lock makes concurrent callers take turns, and Invoke
-        /// adds the row on the UI thread before returning.
+        /// Callable from worker threads. The lock makes concurrent callers take turns, and
+        /// BeginInvoke queues the row for the UI thread without waiting for it, so a caller holding
+        /// the lock never waits on a UI thread that is waiting for the lock in Window_Closing.
         /// </summary>
         public void AddNewRecord(string cameraName, bool cameraStatus, bool encoderStatus, bool recorderStatus, bool connectionStatus)
         {
             lock (myLock)
             {
-                Dispatcher.Invoke(DispatcherPriority.Normal,
-                                  new UpdateListBoxDelegate(UpdateListBox),
-                                  cameraName, cameraStatus, encoderStatus, recorderStatus, connectionStatus);
+                Dispatcher.BeginInvoke(DispatcherPriority.Normal,
+                                       new UpdateListBoxDelegate(UpdateListBox),
+                                       cameraName, cameraStatus, encoderStatus, recorderStatus, connectionStatus);
             }
         }
 

@@ -35,6 +35,15 @@ namespace EnduraAPI.Tests
         }
 
         [Fact]
+        public void AValueStoredAsNullCanBeSetAgain()
+        {
+            var camera = new EnduraCamera { Codec = null };
+
+            camera.Codec = "MPEG4";
+            Assert.Equal("MPEG4", camera.Codec);
+        }
+
+        [Fact]
         public void DeSerializeRefusesAForeignType()
         {
             var ex = Assert.Throws<InvalidDataException>(() => EnduraCamera.DeSerialize(Base64(new Hashtable { { "a", "b" } })));

@@ -160,6 +160,8 @@ namespace EnduraAPI.Tests
 
             helper.Pause();
             Assert.True(helper.IsPaused);
+            helper.Resume();
+            Assert.Equal(1, helper.PlaySpeed);
             helper.FrameAdvance();
             helper.FrameReverse();
             Assert.Equal(new[] { "FrameAdvance", "FrameReverse" }, Ops("StreamControl").Where(o => o.StartsWith("Frame")).Select(o => o.Split(' ')[0]));
@@ -182,6 +184,18 @@ namespace EnduraAPI.Tests
 
             Call("Recorder 1 StreamControl.MarkEvent", "mark=door(Duration:90 sec) timeStamp=" + Utc(start));
             Assert.Contains("Recorder 1 VideoOutput.Disconnect", devices.Calls.Last());
+        }
+
+        [Fact]
+        public void MarkingWhileLiveLeavesTheVideoLive()
+        {
+            Learned(1);
+            helper.StartVideo();
+            DateTime start = Yesterday().AddDays(1).AddMinutes(-10);
+
+            helper.MarkEvent(start, start.AddSeconds(30), "door");
+
+            Assert.True(helper.IsLive);
         }
 
         [Fact]
@@ -249,6 +263,31 @@ namespace EnduraAPI.Tests
             Assert.Equal(70, helper.Brightness);
             Assert.Equal(45, helper.Contrast);
             Call("Lobby CameraConfiguration.SetConfiguration", "-> brightness 70, contrast 45");
+        }
+
+        [Fact]
+        public void AfterSwitchingCamerasTheConfigurationGoesToTheNewOne()
+        {
+            Learned(1);
+            helper.StartVideo();
+            helper.Brightness = 70;
+
+            helper.InitializeCamera(2);
+            helper.Brightness = 55;
+
+            Call("Loading Dock CameraConfiguration.SetConfiguration", "-> brightness 55");
+        }
+
+        [Fact]
+        public void ARecordedStartThatKeepsFailingIsSearchedAnewOnlyOnce()
+        {
+            Learned(1);
+            helper.CurrentCamera.CameraConfigurationUrl = "/missing";   // every video initialization fails
+            DateTime start = Yesterday();
+
+            helper.SearchForVideo(start, start.AddMinutes(10));
+
+            Assert.Equal(2, devices.Calls.Count(c => c.Contains("Recorder 1 VideoOutput.Query")));
         }
 
         [Fact]

@@ -244,7 +244,7 @@ namespace _VX_PlugIn_Administration
                 XmlSerializer xmlSerializer = new XmlSerializer(typeof(AppsConfigSerialization));
                 // FileShare.None makes the open fail while another process holds the file, and
                 // blocks others while it is being read.
-                FileStream fileStream = new FileStream(_XMLFileName, FileMode.Open, FileAccess.ReadWrite, FileShare.None);
+                FileStream fileStream = new FileStream(_XMLFileName, FileMode.Open, FileAccess.Read, FileShare.None);
                 try
                 {
                     // Only the two passwords are decrypted, with hash set to true as WriteConfig
@@ -427,9 +427,14 @@ namespace _VX_PlugIn_Administration
                 // This constructor creates the file or truncates an existing one, so the earlier
                 // contents are lost as soon as writing starts.
                 StreamWriter streamWriter = new StreamWriter(_XMLFileName);
-
-                xmlSerializer.Serialize(streamWriter, serSettings);
-                streamWriter.Close();
+                try
+                {
+                    xmlSerializer.Serialize(streamWriter, serSettings);
+                }
+                finally
+                {
+                    streamWriter.Close();
+                }
 
                 return true;
             }

@@ -146,8 +146,8 @@ namespace Events
 
         /// <summary>
         /// Finds this service's device by local IPv4, type, name and port, or registers it.
-        /// _integrationId stays empty if both fail, and later situations and events then carry an
-        /// empty device id.
+        /// _integrationId stays empty if the device list cannot be read or both fail, and later
+        /// situations and events then carry an empty device id.
         /// </summary>
         void RegisterExternalDevice()
         {
@@ -185,7 +185,10 @@ namespace Events
                         }
                     }
                     catch
-                    { }
+                    {
+                        // Without the device list a registration could duplicate the device.
+                        return;
+                    }
 
                     if (integrationDevice == null)
                     {
@@ -968,6 +971,7 @@ namespace Events
                 retVal = false;
 
                 // release the system object, we can't use it
+                vxSystem.Dispose();
                 vxSystem = null;
             }
 

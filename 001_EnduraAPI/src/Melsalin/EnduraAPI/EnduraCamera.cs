@@ -183,12 +183,12 @@ namespace Melsalin.EnduraAPI
         }
 
         /// <summary>
-        /// A key with a non-null value is replaced; an absent key is added. With a null table the
-        /// call does nothing. Storing null or empty is allowed, and the getters then return empty.
+        /// A present key is replaced; an absent key is added. With a null table the call does
+        /// nothing. Storing null or empty is allowed, and the getters then return empty.
         /// </summary>
         private void SetDeviceValue(DeviceRegistry.CameraElements element, string val)
         {
-            if (deviceTable != null && deviceTable.ContainsKey(element) && deviceTable[element] != null)
+            if (deviceTable != null && deviceTable.ContainsKey(element))
                 deviceTable[element] = val;
             else
             {
@@ -867,7 +867,9 @@ namespace Melsalin.EnduraAPI
                 var enumVal = VideoCodec.H264.ToString();
                 try
                 {
-                    enumVal = GetDeviceValue(DeviceRegistry.CameraElements.Codec);
+                    string codec = GetDeviceValue(DeviceRegistry.CameraElements.Codec);
+                    if (codec.Length > 0)
+                        enumVal = codec;
                 }
                 catch (Exception e)
                 {

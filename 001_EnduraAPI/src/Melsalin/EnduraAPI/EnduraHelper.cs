@@ -187,6 +187,10 @@ namespace Melsalin.EnduraAPI
         /// by the first frame.
         /// </summary>
         bool giveUpReconnect = false;
+        /// <summary>
+        /// Set while InitializeVideo searches anew after a failed recorded start.
+        /// </summary>
+        bool searchingAnew = false;
         #endregion
 
         #region Constructor
@@ -433,6 +437,7 @@ namespace Melsalin.EnduraAPI
                     catch (Exception ex)
                     {
                         ExceptionHelper.HandleException(ex);
+                        videoOutput.Abort();
                     }
                 }
 
@@ -470,6 +475,18 @@ namespace Melsalin.EnduraAPI
                 positioningControl.Close();
             }
             positioningControl = null;
+
+            if (_cameraConfiguration != null)
+            {
+                _cameraConfiguration.Close();
+            }
+            _cameraConfiguration = null;
+
+            if (dranetiaConfiguration != null)
+            {
+                dranetiaConfiguration.Close();
+            }
+            dranetiaConfiguration = null;
 
             if (deviceRegistry != null)
             {
@@ -1068,8 +1085,9 @@ namespace Melsalin.EnduraAPI
 
             // Camera.Playback is forced on for the query because CreateSteamCatalog treats an
             // empty catalog as missing video only in playback. The finally restores the caller's
-            // value even when the retries give up.
+            // value and playback mode even when the retries give up.
             bool orginalPlayback = this.FrameRateCalculator.Camera.Playback;
+            PlaybackMode originalMode = this.FrameRateCalculator.PlaybackMode;
 
             try
             {
@@ -1097,6 +1115,10 @@ namespace Melsalin.EnduraAPI
                         catch (Exception ex)
                         {
                             ExceptionHelper.HandleException(ex);
+                            if (vo != null)
+                            {
+                                vo.Abort();
+                            }
                         }
 
                         retry = RetryWait(retry);
@@ -1104,11 +1126,13 @@ namespace Melsalin.EnduraAPI
 
                     StreamParameters sp = CreateStreamParameters(streamCatalog);
                     SetEvent(startTime, endTime, vo, sp, mark);
+                    vo.Close();
                 }
             }
             finally
             {
                 FrameRateCalculator.Camera.Playback = orginalPlayback;
+                FrameRateCalculator.PlaybackMode = originalMode;
             }
         }
 
@@ -1342,6 +1366,11 @@ namespace Melsalin.EnduraAPI
                 }
 
                 FrameRateCalculator.IsPaused = false;
+                // Pause leaves the speed off; playback resumes at 1x.
+                if (videoSpeed == MELSALIN.Video.Extensions.VideoObject.VideoSpeed.speedOFF)
+                {
+                    videoSpeed = MELSALIN.Video.Extensions.VideoObject.VideoSpeed.speed1x;
+                }
             }
 
             // Signals the playback thread even when there is no session.
@@ -1633,7 +1662,10 @@ namespace Melsalin.EnduraAPI
         void Playback()
         {
             DateTime refreshTime = DateTime.Now;
-            videoSpeed = MELSALIN.Video.Extensions.VideoObject.VideoSpeed.speed1x;
+            if (videoSpeed == MELSALIN.Video.Extensions.VideoObject.VideoSpeed.speedOFF)
+            {
+                videoSpeed = MELSALIN.Video.Extensions.VideoObject.VideoSpeed.speed1x;
+            }
             bool needPlayRestat = false;
 
             TraceHelper.WriteInfo("Starting playback thread");
@@ -1903,7 +1935,8 @@ namespace Melsalin.EnduraAPI
 
             // The body runs once. If playback initialization fails, the helper disconnects, starts
             // live once, disconnects again and searches the same window anew. That search calls
-            // back into InitializeVideo. Live failures are only logged.
+            // back into InitializeVideo, where a second failure is only logged, as live failures
+            // are.
             for (; attempt < 1; ++attempt)
             {
                 try
@@ -1914,7 +1947,7 @@ namespace Melsalin.EnduraAPI
                 catch (Exception ex)
                 {
                     ExceptionHelper.HandleException(ex);
-                    if (FrameRateCalculator.PlaybackMode == PlaybackMode.Playback)
+                    if (FrameRateCalculator.PlaybackMode == PlaybackMode.Playback && !searchingAnew)
                     {
                         TraceHelper.WriteInfo("Trying to start live video ");
                         Disconnect();
@@ -1922,7 +1955,15 @@ namespace Melsalin.EnduraAPI
 
                         Disconnect();
 
-                        SearchForVideo(SearchStartTime, SearchEndTime);
+                        searchingAnew = true;
+                        try
+                        {
+                            SearchForVideo(SearchStartTime, SearchEndTime);
+                        }
+                        finally
+                        {
+                            searchingAnew = false;
+                        }
                     }
                 }
 
@@ -2080,6 +2121,7 @@ namespace Melsalin.EnduraAPI
                 catch (Exception ex)
                 {
                     ExceptionHelper.HandleException(ex, "VideoQuery failed attemping new learn - " + EndpointAddress(vo));
+                    vo.Abort();
                 }
 
                 if (streamCatalog == null)
@@ -2178,6 +2220,19 @@ namespace Melsalin.EnduraAPI
         void ConnectToStream(StreamParameters sp, out string ip, out int port)
         {
             TraceHelper.WriteInfo("ConnectToStream");
+
+            // A session still held is released before the new one replaces it.
+            if (currentSessionId != null)
+            {
+                try
+                {
+                    VideoOutputService.Disconnect(currentSessionId, ref asyncId);
+                }
+                catch (Exception ex)
+                {
+                    ExceptionHelper.HandleException(ex);
+                }
+            }
 
             VideoOutputService.Connect(ref sp, ref asyncId);
             currentSessionId = sp.streamSession.sessionId;
