@@ -27,7 +27,7 @@ namespace EnduraAPI.Tests
 
         public void Dispose()
         {
-            helper.Disconnect();
+            helper.Dispose();   // Disconnect, and the finalizer then has nothing left to do at exit
             devices.Dispose();
         }
 
