@@ -1,7 +1,7 @@
 #!/usr/bin/env bash
 # Stand-in for the Continuum access-control database (SQL Server behind the ODBC DSN "Continuum"):
 # a PostgreSQL server on 127.0.0.1 in a folder of its own, loaded with the host's tables
-# (stubs/continuum.sql) and the plug-in's own tables (002_VXPlugInAdministration/sql/plugin.sql),
+# (stubs/continuum.sql) and the plug-in's own tables (VXPlugInAdministration/sql/plugin.sql),
 # and a unixODBC user DSN "Continuum" (psqlODBC) pointing at it. Each run reloads both files.
 set -euo pipefail
 root=$(cd "$(dirname "$0")/.." && pwd)
@@ -19,7 +19,7 @@ if ! "${as[@]}" "$bin/pg_ctl" -D "$dir" status >/dev/null 2>&1; then
 fi
 psql=("$bin/psql" -h 127.0.0.1 -p "$port" -U postgres -q -v ON_ERROR_STOP=1)
 "${psql[@]}" -d postgres -c "DROP DATABASE IF EXISTS continuum" -c "CREATE DATABASE continuum"
-"${psql[@]}" -d continuum -f "$root/002_VXPlugInAdministration/sql/plugin.sql" -f "$root/stubs/continuum.sql"
+"${psql[@]}" -d continuum -f "$root/VXPlugInAdministration/sql/plugin.sql" -f "$root/stubs/continuum.sql"
 cat > "${ODBCINI:-$HOME/.odbc.ini}" <<INI
 [Continuum]
 Driver=PostgreSQL Unicode

@@ -1,5 +1,5 @@
 -- Stand-in for the Continuum host's own tables (doors, personnel, access events), with a few rows,
--- and sample rows for the plug-in's own tables (loaded after 002_VXPlugInAdministration/sql/plugin.sql).
+-- and sample rows for the plug-in's own tables (loaded after VXPlugInAdministration/sql/plugin.sql).
 CREATE TABLE door (
     id_hi integer NOT NULL,
     id_lo integer NOT NULL,

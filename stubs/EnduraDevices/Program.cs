@@ -1,5 +1,5 @@
-// Stand-in for the Endura System Manager and the cameras and recorder (the devices) that part 001
-// (EnduraHelper, DeviceRegistry) talks to: one console program, configured by endura-devices.txt.
+// Stand-in for the Endura System Manager and the cameras and recorder (the devices) that the EnduraAPI
+// library (EnduraHelper, DeviceRegistry) talks to: one console program, configured by endura-devices.txt.
 //
 // Start:  mono EnduraDevices.exe [data file] [port base]
 //   data file  defaults to endura-devices.txt beside the program.
