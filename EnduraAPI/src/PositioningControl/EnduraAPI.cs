@@ -1,5 +1,5 @@
 #pragma warning disable 1591
-using CyraVan = MELSALIN.Video.Extensions.VideoObject;
+using VideoObject = MELSALIN.Video.Extensions.VideoObject;
 using EnduraAPI.Endura;
 
 namespace EnduraAPI.PositioningControl {
@@ -644,7 +644,7 @@ namespace Melsalin.EnduraAPI {
 
         void ReversePlay();
 
-        void ReversePlay(CyraVan.VideoSpeed rop);
+        void ReversePlay(VideoObject.VideoSpeed rop);
 
         void Rewind(int skipSeconds);
 
@@ -652,7 +652,7 @@ namespace Melsalin.EnduraAPI {
 
         void FastForward();
 
-        void FastForward(CyraVan.VideoSpeed rop);
+        void FastForward(VideoObject.VideoSpeed rop);
 
         void FrameAdvance();
 

@@ -11,7 +11,7 @@ using EnduraAPI.MediaBridge;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using MELSALIN.Video.Infrastructure;
-using CyraVan = MELSALIN.Video.Extensions.VideoObject;
+using VideoObject = MELSALIN.Video.Extensions.VideoObject;
 
 
 namespace Melsalin.EnduraAPI

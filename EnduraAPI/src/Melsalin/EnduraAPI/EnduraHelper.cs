@@ -17,7 +17,7 @@ using EnduraAPI.Extensions;
 using EnduraAPI.DranetiaServices;
 using EnduraAPI.Endura;
 
-using CyraVan = MELSALIN.Video.Extensions.VideoObject;
+using VideoObject = MELSALIN.Video.Extensions.VideoObject;
 using CCConfigurationPortTypeClient = EnduraAPI.CameraConfiguration.CameraConfigurationPortTypeClient;
 using CCConfig = EnduraAPI.CameraConfiguration.CameraConfig;
 using VideoOutputPortTypeClient = EnduraAPI.VideoOutput.VideoOutputPortTypeClient;
@@ -1297,7 +1297,7 @@ namespace Melsalin.EnduraAPI
             TraceHelper.WriteInfo("Play - {0}", FrameRateCalculator.Camera.CameraName);
             if (!reconnect)
             {
-                videoSpeed = CyraVan.VideoSpeed.speed1x;
+                videoSpeed = VideoObject.VideoSpeed.speed1x;
                 reversePlay = false;
             }
 
