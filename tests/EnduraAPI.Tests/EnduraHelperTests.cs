@@ -11,7 +11,7 @@ using Xunit;
 
 namespace EnduraAPI.Tests
 {
-    // Jobs of EnduraHelper against the Endura stand-in (stubs/EnduraDevices), started per test on free
+    // EnduraHelper against the Endura stand-in (stubs/EnduraDevices), started per test on free
     // loopback ports; what reached the devices is read from the calls the stand-in prints.
     public class EnduraHelperTests : IDisposable
     {
