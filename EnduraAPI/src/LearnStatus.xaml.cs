@@ -24,14 +24,14 @@ namespace EnduraAPI
         readonly ObservableList<LearnStatusItem> items;
         #region CBindableProperties
         #region SmAddress
-        string cf;
+        string smAddress;
         /// <summary>
         /// Raises no PropertyChanged, so bindings do not see later assignments.
         /// </summary>
         public string SmAddress
         {
-            get { return cf; }
-            set { cf = value; }
+            get { return smAddress; }
+            set { smAddress = value; }
         }
         #endregion SmAddress
         #region StatusItems
