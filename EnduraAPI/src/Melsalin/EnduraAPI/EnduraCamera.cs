@@ -921,36 +921,36 @@ namespace Melsalin.EnduraAPI
         /// table is kept without a trace. A missing or non-numeric CameraNumber throws from
         /// InputSource, which is caught in UpdateCamera.
         /// </summary>
-        private void CheckInputSource(EnduraCamera updatedCaemra)
+        private void CheckInputSource(EnduraCamera updatedCamera)
         {
             if (InputSource >= 0 && !string.IsNullOrEmpty(SystemManager))
             {
-                if (updatedCaemra.InputSource == InputSource)
+                if (updatedCamera.InputSource == InputSource)
                 {
                     TraceHelper.WriteInfo("Updating Device table");
                     // The whole table is replaced, including entries set locally since the last
                     // update.
-                    deviceTable = updatedCaemra.deviceTable;
+                    deviceTable = updatedCamera.deviceTable;
                 }
                 else
                 {
-                    TraceHelper.WriteWarning("InputSource's dont match {0} != {1}", updatedCaemra.InputSource, InputSource);
+                    TraceHelper.WriteWarning("InputSource's dont match {0} != {1}", updatedCamera.InputSource, InputSource);
                 }
             }
         }
 
-        private void CheckUDN(EnduraCamera updatedCaemra)
+        private void CheckUDN(EnduraCamera updatedCamera)
         {
             // Comparison is ordinal and case-sensitive, so UDNs that differ only in case count as
             // a mismatch.
-            if (!string.IsNullOrEmpty(UDN) && updatedCaemra.UDN == UDN)
+            if (!string.IsNullOrEmpty(UDN) && updatedCamera.UDN == UDN)
             {
                 TraceHelper.WriteInfo("Updating Device table");
-                deviceTable = updatedCaemra.deviceTable;
+                deviceTable = updatedCamera.deviceTable;
             }
             else
             {
-                TraceHelper.WriteWarning("UDN's dont match {0} != {1}", updatedCaemra.UDN, UDN);
+                TraceHelper.WriteWarning("UDN's dont match {0} != {1}", updatedCamera.UDN, UDN);
             }
          }
         /// <summary>
