@@ -209,8 +209,7 @@ namespace Melsalin.EnduraAPI
             {
                 var camadd = (playback ? NVRAddress : CameraAddress);
                 var mtch = Regex.Match(camadd, @"http://(.*):(.*)");
-                camadd=mtch.Groups[1].Value;
-                return camadd;
+                return mtch.Groups[1].Value;
             }
 
         }
@@ -491,13 +490,11 @@ namespace Melsalin.EnduraAPI
                 // substitution. Otherwise the full http URL is built.
                 if (UseRTSP)
                 {
-                    var s = GetDeviceValue(DeviceRegistry.CameraElements.VideoOutput_ControlURL);
-                    return s;
+                    return GetDeviceValue(DeviceRegistry.CameraElements.VideoOutput_ControlURL);
                 }
                 else
                 {
-                    var u = GetDevicePath(DeviceRegistry.CameraElements.VideoOutput_ControlURL);
-                    return (u);
+                    return GetDevicePath(DeviceRegistry.CameraElements.VideoOutput_ControlURL);
                 }
             }           
             set { SetDeviceValue(DeviceRegistry.CameraElements.VideoOutput_ControlURL, value); }
@@ -852,8 +849,7 @@ namespace Melsalin.EnduraAPI
         {
             get
             {
-                var rtsp = "rtsp://" + RtspServerPlayback + "/deviceid=" + UDN;
-                return rtsp;
+                return "rtsp://" + RtspServerPlayback + "/deviceid=" + UDN;
             }
         }
         /// <summary>
