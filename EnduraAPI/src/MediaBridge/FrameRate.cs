@@ -87,7 +87,7 @@ namespace EnduraAPI.MediaBridge
         {
             get
             {
-                int shortestInterval = maxFrameRate > 0 ? 10000000 / maxFrameRate : 0;
+                int shortestInterval = maxFrameRate > 0 ? (int)FrameRateFPS.FPS_1 / maxFrameRate : 0;
                 return Enum.GetValues(typeof(FrameRateFPS)).Cast<FrameRateFPS>()
                            .Where(rate => (int)rate >= shortestInterval && rate >= RequestedFrameRate)
                            .DefaultIfEmpty(FrameRateFPS.FPS_1)
