@@ -644,7 +644,7 @@ namespace Melsalin.EnduraAPI {
 
         void ReversePlay();
 
-        void ReversePlay(VideoObject.VideoSpeed rop);
+        void ReversePlay(VideoObject.VideoSpeed speed);
 
         void Rewind(int skipSeconds);
 
@@ -652,7 +652,7 @@ namespace Melsalin.EnduraAPI {
 
         void FastForward();
 
-        void FastForward(VideoObject.VideoSpeed rop);
+        void FastForward(VideoObject.VideoSpeed speed);
 
         void FrameAdvance();
 

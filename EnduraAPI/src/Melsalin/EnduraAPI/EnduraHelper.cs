@@ -1425,7 +1425,7 @@ namespace Melsalin.EnduraAPI
             ReversePlay(speed);
         }
 
-        public void ReversePlay(MELSALIN.Video.Extensions.VideoObject.VideoSpeed rop)
+        public void ReversePlay(MELSALIN.Video.Extensions.VideoObject.VideoSpeed speed)
         {
             if (currentSessionId != null)
             {
@@ -1438,12 +1438,12 @@ namespace Melsalin.EnduraAPI
 
                 if (!reversePlay)
                 {
-                    // Seeks to the current frame and sets 1x before rop is applied.
+                    // Seeks to the current frame and sets 1x before speed is applied.
                     SkipRecorded(0);
                     reversePlay = true;
                 }
 
-                this.videoSpeed = rop;
+                this.videoSpeed = speed;
                 Resume();
                 TraceHelper.WriteInfo("RewindRecorded - reverse speed " + this.videoSpeed);
             }
@@ -1502,7 +1502,7 @@ namespace Melsalin.EnduraAPI
             FastForward(speed);
         }
 
-        public void FastForward(MELSALIN.Video.Extensions.VideoObject.VideoSpeed rop)
+        public void FastForward(MELSALIN.Video.Extensions.VideoObject.VideoSpeed speed)
         {
             if (currentSessionId != null)
             {
@@ -1512,7 +1512,7 @@ namespace Melsalin.EnduraAPI
                     reversePlay = false;
                 }
 
-                this.videoSpeed = rop;
+                this.videoSpeed = speed;
                 TraceHelper.WriteInfo("ForwardRecorded -  speed " + this.videoSpeed);
                 Resume();
             }
