@@ -531,7 +531,7 @@ namespace Events
                     }
                 }
 
-                Logging.LogFile_Operation(Application.ProductName.ToString(), MethodBase.GetCurrentMethod().ToString() + ": GetUncheckedDoors");
+                Logging.LogFile_Operation(Application.ProductName, MethodBase.GetCurrentMethod().ToString() + ": GetUncheckedDoors");
 
                 dataSet = Database.GetPlugInDefaultDoor();
 
@@ -565,7 +565,7 @@ namespace Events
                     }
                 }
 
-                Logging.LogFile_Operation(Application.ProductName.ToString(), MethodBase.GetCurrentMethod().ToString() + ": GetDefaultDoors");
+                Logging.LogFile_Operation(Application.ProductName, MethodBase.GetCurrentMethod().ToString() + ": GetDefaultDoors");
 
                 // Call the Database class GetDoorsWithCamera method which returns a List<string>
                 List<string> list = Database.GetDoorsWithCamera();
@@ -603,11 +603,11 @@ namespace Events
                     }
                 }
 
-                Logging.LogFile_Operation(Application.ProductName.ToString(), MethodBase.GetCurrentMethod().ToString() + ": LoadDoorData");
+                Logging.LogFile_Operation(Application.ProductName, MethodBase.GetCurrentMethod().ToString() + ": LoadDoorData");
             }
             catch (Exception e)
             {
-                Logging.LogFile_Error(Application.ProductName.ToString(), MethodBase.GetCurrentMethod().ToString() + " " + e.Message);
+                Logging.LogFile_Error(Application.ProductName, MethodBase.GetCurrentMethod().ToString() + " " + e.Message);
             }
         }
         
@@ -1077,7 +1077,7 @@ namespace Events
             catch (Exception e)
             {
                 Trace.WriteLine(MethodBase.GetCurrentMethod().ToString() + " " + e.Message);
-                Logging.LogFile_Error(Application.ProductName.ToString(), MethodBase.GetCurrentMethod().ToString() + " " + e.Message);
+                Logging.LogFile_Error(Application.ProductName, MethodBase.GetCurrentMethod().ToString() + " " + e.Message);
             }
         }
 

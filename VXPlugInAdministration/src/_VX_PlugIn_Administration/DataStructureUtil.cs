@@ -365,7 +365,7 @@ namespace _VX_PlugIn_Administration
                 }
                 catch (Exception ex)
                 {
-                    Logging.LogFile_Error(Application.ProductName.ToString(), MethodBase.GetCurrentMethod().ToString() + " " + ex.Message);
+                    Logging.LogFile_Error(Application.ProductName, MethodBase.GetCurrentMethod().ToString() + " " + ex.Message);
                     throw;
                 }
                 finally
