@@ -656,8 +656,7 @@ namespace Events
 
                 if (now > nextRefresh)
                 {
-                    DateTime now1 = DateTime.Now;
-                    Trace.WriteLineIf(_debugLevel > 0, string.Format("{0} Refreshing Monitor Data", now1.ToString()));
+                    Trace.WriteLineIf(_debugLevel > 0, string.Format("{0} Refreshing Monitor Data", DateTime.Now.ToString()));
                     List<Monitor> monitors = null;
                     try
                     {
@@ -676,8 +675,7 @@ namespace Events
                     // A failed fetch keeps the old cache instead of clearing it.
                     if (monitors != null)
                     {
-                        var time = DateTime.Now;
-                        Trace.WriteLineIf(_debugLevel > 0, string.Format("{0} Update Monitors {1}", time.ToString(), monitors.Count));
+                        Trace.WriteLineIf(_debugLevel > 0, string.Format("{0} Update Monitors {1}", DateTime.Now.ToString(), monitors.Count));
                         lock (_vxSystemLock)
                         {
                             if (_monitors != null)
@@ -693,8 +691,7 @@ namespace Events
 
                 if (now > nextRefreshDataSources)
                 {
-                    DateTime now1 = DateTime.Now;
-                    Trace.WriteLineIf(_debugLevel > 0, string.Format("{0} Refreshing DataSources", now1.ToString()));
+                    Trace.WriteLineIf(_debugLevel > 0, string.Format("{0} Refreshing DataSources", DateTime.Now.ToString()));
                     List<DataSource> dataSources = null;
                     try
                     {
@@ -715,8 +712,7 @@ namespace Events
 
                     if (dataSources != null)
                     {
-                        var time = DateTime.Now;
-                        Trace.WriteLineIf(_debugLevel > 0, string.Format("{0} Update DataSources {1}", time.ToString(), dataSources.Count));
+                        Trace.WriteLineIf(_debugLevel > 0, string.Format("{0} Update DataSources {1}", DateTime.Now.ToString(), dataSources.Count));
                         lock (_vxSystemLock)
                         {
                             if (_datasources != null)
@@ -732,8 +728,7 @@ namespace Events
 
                 if (now > nextRefreshSituations)
                 {
-                    DateTime now1 = DateTime.Now;
-                    Trace.WriteLineIf(_debugLevel > 0, string.Format("{0} Refreshing Situation Data", now1.ToString()));
+                    Trace.WriteLineIf(_debugLevel > 0, string.Format("{0} Refreshing Situation Data", DateTime.Now.ToString()));
                     List<Situation> situations = null;
                     try
                     {
@@ -751,8 +746,7 @@ namespace Events
 
                     if (situations != null)
                     {
-                        var time = DateTime.Now;
-                        Trace.WriteLineIf(_debugLevel > 0, string.Format("{0} Update Situations {1}", time.ToString(), situations.Count));
+                        Trace.WriteLineIf(_debugLevel > 0, string.Format("{0} Update Situations {1}", DateTime.Now.ToString(), situations.Count));
                         lock (_vxSystemLock)
                         {
                             if (_situations != null)
