@@ -489,7 +489,7 @@ namespace Events
         /// </summary>
         void LoadDoorData()
         {
-            Dictionary<string, List<string>> enabledDoors = new Dictionary<string, List<string>>();
+            Dictionary<string, List<string>> uncheckedDoors = new Dictionary<string, List<string>>();
             Dictionary<string, string> defaultDoors = new Dictionary<string, string>();
 
             _doorsToMonitor = new Dictionary<string, DoorInfo>();
@@ -513,9 +513,9 @@ namespace Events
 
                             // Check if the map of SystemKeys and DoorId's has the SystemKey being read in this iteration of the for-Loop
                             // Then retrieve the corresponding values to the corresponding key and lookup the DoorID etc.
-                            if (enabledDoors.Keys.Contains(systemKey))
+                            if (uncheckedDoors.Keys.Contains(systemKey))
                             {
-                                List<string> doorIDs = enabledDoors[systemKey];
+                                List<string> doorIDs = uncheckedDoors[systemKey];
                                 if (!doorIDs.Contains(doorID))
                                 {
                                     doorIDs.Add(doorID);
@@ -525,7 +525,7 @@ namespace Events
                             {
                                 List<string> doorIDs = new List<string>();
                                 doorIDs.Add(doorID);
-                                enabledDoors[systemKey] = doorIDs;
+                                uncheckedDoors[systemKey] = doorIDs;
                             }
                         }
                     }
@@ -578,8 +578,8 @@ namespace Events
                     string cameraName = csv[2];
                     string systemKey = csv[3];
 
-                    // Check for a match in the enabled dictionary
-                    bool isAlreadyEnabled = enabledDoors.Keys.Contains(systemKey) ? !enabledDoors[systemKey].Contains(tablename) : true;
+                    // Check for a match in the unchecked dictionary
+                    bool isAlreadyEnabled = uncheckedDoors.Keys.Contains(systemKey) ? !uncheckedDoors[systemKey].Contains(tablename) : true;
 
                     if (isAlreadyEnabled)
                     {
