@@ -546,20 +546,20 @@ namespace Events
 
                             // Parse the required Fields
                             string doorID = dataRow.ItemArray[2].ToString() + '.' + dataRow.ItemArray[3].ToString();
-                            string tablename = dataRow.ItemArray[1].ToString();
+                            string cameraUuid = dataRow.ItemArray[1].ToString();
 
-                            // Check if the map of tableNames and DoorId's has the tableName being read in this iteration of the for-Loop
+                            // Check if the map of camera UUIDs and DoorId's has the camera UUID being read in this iteration of the for-Loop
                             // Then retrieve the corresponding values to the corresponding key and lookup the DoorID etc.
-                            if (defaultDoors.Keys.Contains(tablename))
+                            if (defaultDoors.Keys.Contains(cameraUuid))
                             {
-                                if (!defaultDoors[tablename].Contains(doorID))
+                                if (!defaultDoors[cameraUuid].Contains(doorID))
                                 {
-                                    defaultDoors[tablename] = doorID;
+                                    defaultDoors[cameraUuid] = doorID;
                                 }
                             }
                             else
                             {
-                                defaultDoors[tablename] = doorID;
+                                defaultDoors[cameraUuid] = doorID;
                             }
                         }
                     }
