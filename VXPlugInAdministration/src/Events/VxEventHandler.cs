@@ -545,8 +545,8 @@ namespace Events
                             DataRow dataRow = dataSet.Tables[0].Rows[i];
 
                             // Parse the required Fields
-                            string doorID = dataRow.ItemArray[2].ToString() + '.' + dataRow.ItemArray[3].ToString();
-                            string cameraUuid = dataRow.ItemArray[1].ToString();
+                            string doorID = dataRow.ItemArray[(int)DefaultDoorColumn.DOORIDHI_COLUMN].ToString() + '.' + dataRow.ItemArray[(int)DefaultDoorColumn.DOORIDLO_COLUMN].ToString();
+                            string cameraUuid = dataRow.ItemArray[(int)DefaultDoorColumn.CAMERAUUID_COLUMN].ToString();
 
                             // Check if the map of camera UUIDs and DoorId's has the camera UUID being read in this iteration of the for-Loop
                             // Then retrieve the corresponding values to the corresponding key and lookup the DoorID etc.
