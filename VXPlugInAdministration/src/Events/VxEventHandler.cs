@@ -455,25 +455,25 @@ namespace Events
                     return false;
                 }
 
-                NewSituation newSitaution = new NewSituation();
-                newSitaution.IsAckNeeded = custSit.AckNeeded;
-                newSitaution.ShouldAudiblyNotify = custSit.Audible;
-                newSitaution.AutoAcknowledge = custSit.AutoAcknowledge;
-                newSitaution.ShouldPopupBanner = custSit.DisplayBanner;
-                newSitaution.ShouldExpandBanner = custSit.ExpandBanner;
-                newSitaution.ShouldLog = custSit.Log;
-                newSitaution.Name = custSit.Name;
-                newSitaution.ShouldNotify = custSit.Notify;
-                newSitaution.Severity = custSit.Severity;
-                newSitaution.SnoozeIntervals = custSit.GetSnoozeIntervals();
-                newSitaution.SourceDeviceId = _integrationId;
-                newSitaution.Type = custSit.SituationType;
+                NewSituation newSituation = new NewSituation();
+                newSituation.IsAckNeeded = custSit.AckNeeded;
+                newSituation.ShouldAudiblyNotify = custSit.Audible;
+                newSituation.AutoAcknowledge = custSit.AutoAcknowledge;
+                newSituation.ShouldPopupBanner = custSit.DisplayBanner;
+                newSituation.ShouldExpandBanner = custSit.ExpandBanner;
+                newSituation.ShouldLog = custSit.Log;
+                newSituation.Name = custSit.Name;
+                newSituation.ShouldNotify = custSit.Notify;
+                newSituation.Severity = custSit.Severity;
+                newSituation.SnoozeIntervals = custSit.GetSnoozeIntervals();
+                newSituation.SourceDeviceId = _integrationId;
+                newSituation.Type = custSit.SituationType;
                 if (!String.IsNullOrEmpty(custSit.SnoozeIntervals))
                 {
-                    newSitaution.SnoozeIntervals = custSit.GetSnoozeIntervals();
+                    newSituation.SnoozeIntervals = custSit.GetSnoozeIntervals();
                 }
 
-                if (vxSystem.AddSituation(newSitaution) == Results.Value.kNO_ERROR)
+                if (vxSystem.AddSituation(newSituation) == Results.Value.kNO_ERROR)
                 {
                     retval = true;
                 }
