@@ -101,7 +101,7 @@ namespace ThirdPI.Common
         // To parse both IPv4 and IPv6 Address in C#
         public static Boolean ParseIP(String ipAddress, out String address)
         {
-            Boolean bFlag = false;
+            Boolean parsed = false;
             // try parsing input.
             try
             {
@@ -109,7 +109,7 @@ namespace ThirdPI.Common
                 IPAddress ip = IPAddress.Parse(ipAddress);
                 // The normalized form is returned, so "0:0:0:0:0:0:0:1" comes back as "::1".
                 address = ip.ToString();
-                bFlag = true;
+                parsed = true;
 
             }
             // in case of ArgumentNullException
@@ -128,7 +128,7 @@ namespace ThirdPI.Common
             {
                 address = ex.Message;
             }
-            return bFlag;
+            return parsed;
         }
 
         public static void TraceInfo(string message, bool bEnable)
