@@ -573,13 +573,13 @@ namespace Events
                 {
                     // Split the csv formatter string by the delimiter '?'
                     string[] csv = item.Split('?');
-                    string tablename = csv[0];
+                    string doorKey = csv[0];
                     string doorName = csv[1];
                     string cameraName = csv[2];
                     string systemKey = csv[3];
 
                     // Check for a match in the unchecked dictionary
-                    bool isAlreadyEnabled = uncheckedDoors.Keys.Contains(systemKey) ? !uncheckedDoors[systemKey].Contains(tablename) : true;
+                    bool isAlreadyEnabled = uncheckedDoors.Keys.Contains(systemKey) ? !uncheckedDoors[systemKey].Contains(doorKey) : true;
 
                     if (isAlreadyEnabled)
                     {
@@ -589,16 +589,16 @@ namespace Events
 
                         // A door with several cameras gets one entry with a camera per row; the
                         // first row's door name is kept.
-                        if (!_doorsToMonitor.ContainsKey(tablename))
+                        if (!_doorsToMonitor.ContainsKey(doorKey))
                         {
                             DoorInfo door = new DoorInfo();
                             door.doorName = doorName;
                             door.cameras.Add(camera);
-                            _doorsToMonitor.Add(tablename, door);
+                            _doorsToMonitor.Add(doorKey, door);
                         }
                         else
                         {
-                            _doorsToMonitor[tablename].cameras.Add(camera);
+                            _doorsToMonitor[doorKey].cameras.Add(camera);
                         }
                     }
                 }
