@@ -18,8 +18,8 @@ using EnduraAPI.DranetiaServices;
 using EnduraAPI.Endura;
 
 using VideoObject = MELSALIN.Video.Extensions.VideoObject;
-using CCConfigurationPortTypeClient = EnduraAPI.CameraConfiguration.CameraConfigurationPortTypeClient;
-using CCConfig = EnduraAPI.CameraConfiguration.CameraConfig;
+using CameraConfigurationPortTypeClient = EnduraAPI.CameraConfiguration.CameraConfigurationPortTypeClient;
+using CameraConfig = EnduraAPI.CameraConfiguration.CameraConfig;
 using VideoOutputPortTypeClient = EnduraAPI.VideoOutput.VideoOutputPortTypeClient;
 using StreamQuery = EnduraAPI.VideoOutput.StreamQuery;
 using StreamCatalog = EnduraAPI.VideoOutput.StreamCatalog;
@@ -177,7 +177,7 @@ namespace Melsalin.EnduraAPI
         VideoInputPortTypeClient videoInput = null;
         VideoOutputPortTypeClient videoOutput = null;
         DranetiaConfigurationPortTypeClient dranetiaConfiguration = null;
-        CCConfigurationPortTypeClient _cameraConfiguration = null;
+        CameraConfigurationPortTypeClient _cameraConfiguration = null;
 
         MELSALIN.Video.Extensions.VideoObject.VideoSpeed videoSpeed;
 
@@ -803,7 +803,7 @@ namespace Melsalin.EnduraAPI
             {
                 // Every read is a full configuration round trip. A missing configuration or
                 // brightness entry reads as 0.
-                CCConfig config = CameraConfigurationService.GetConfiguration();
+                CameraConfig config = CameraConfigurationService.GetConfiguration();
                 if (config == null || config.videoproperties == null || config.videoproperties.brightness == null)
                 {
                     return 0;
@@ -815,7 +815,7 @@ namespace Melsalin.EnduraAPI
             {
                 // The whole configuration is read, changed and written back. When the brightness
                 // entry is missing, the value is dropped without notice.
-                CCConfig config = CameraConfigurationService.GetConfiguration();
+                CameraConfig config = CameraConfigurationService.GetConfiguration();
                 if (config != null && config.videoproperties != null && config.videoproperties.brightness != null)
                 {
                     config.videoproperties.brightness.value = value;
@@ -829,7 +829,7 @@ namespace Melsalin.EnduraAPI
             get
             {
                 // Same rules as Brightness: 0 when the entry is missing.
-                CCConfig config = CameraConfigurationService.GetConfiguration();
+                CameraConfig config = CameraConfigurationService.GetConfiguration();
                 if (config == null || config.videoproperties == null || config.videoproperties.contrast == null)
                 {
                     return 0;
@@ -840,7 +840,7 @@ namespace Melsalin.EnduraAPI
             set
             {
                 // A missing contrast entry drops the write without notice.
-                CCConfig config = CameraConfigurationService.GetConfiguration();
+                CameraConfig config = CameraConfigurationService.GetConfiguration();
                 if (config != null && config.videoproperties != null && config.videoproperties.contrast != null)
                 {
                     config.videoproperties.contrast.value = value;
@@ -991,7 +991,7 @@ namespace Melsalin.EnduraAPI
             }
         }
 
-        CCConfigurationPortTypeClient CameraConfigurationService
+        CameraConfigurationPortTypeClient CameraConfigurationService
         {
             get
             {
@@ -1001,7 +1001,7 @@ namespace Melsalin.EnduraAPI
                 }
                 if (_cameraConfiguration == null)
                 {
-                    _cameraConfiguration = CreateService<CCConfigurationPortTypeClient>(FrameRateCalculator.Camera.CameraConfigurationUrl);
+                    _cameraConfiguration = CreateService<CameraConfigurationPortTypeClient>(FrameRateCalculator.Camera.CameraConfigurationUrl);
                     NetworkHelper.SetServicePort(FrameRateCalculator.Camera.CameraConfigurationUrl);
                 }
 
@@ -1979,10 +1979,10 @@ namespace Melsalin.EnduraAPI
             TraceHelper.WriteInfo("Initialize Video");
             PlaybackMode mode = FrameRateCalculator.PlaybackMode;
 
-            CCConfig config;
+            CameraConfig config;
             // A short-lived configuration client is used and closed in the finally. The cached
             // CameraConfigurationService client is not touched.
-            CCConfigurationPortTypeClient ccc = CreateService<CCConfigurationPortTypeClient>(FrameRateCalculator.Camera.CameraConfigurationUrl);
+            CameraConfigurationPortTypeClient ccc = CreateService<CameraConfigurationPortTypeClient>(FrameRateCalculator.Camera.CameraConfigurationUrl);
             try
             {
                 config = ccc.GetConfiguration();
