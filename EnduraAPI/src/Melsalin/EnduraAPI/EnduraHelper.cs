@@ -1865,18 +1865,18 @@ namespace Melsalin.EnduraAPI
                 TraceHelper.WriteInfo("SearchForVideo {0}-{1} {2}", dtStart.ToString("g"), dtEnd.ToString("g"), TimeZone.CurrentTimeZone.StandardName);
 
                 // The device offset is fetched even when no correction is asked for.
-                int TandT2TimeZoneOffset = CheckTimeZone();
-                if(Math.Abs(TandT2TimeZoneOffset) > 0)
+                int timeZoneOffset = CheckTimeZone();
+                if(Math.Abs(timeZoneOffset) > 0)
                 {
                     if(applyTimeZoneCorrection)
                     {
                         // A positive offset moves the window later. With local UTC-5 and a device
                         // gmtOffset of -8 the offset is 3, so 09:00 to 10:00 becomes 12:00 to
                         // 13:00.
-                        dtStart = dtStart.AddHours(TandT2TimeZoneOffset);
-                        dtEnd = dtEnd.AddHours(TandT2TimeZoneOffset);
+                        dtStart = dtStart.AddHours(timeZoneOffset);
+                        dtEnd = dtEnd.AddHours(timeZoneOffset);
                         TraceHelper.WriteInfo("Correcting for time zone change of {0} hours, New times: Start {1} End: {2}", 
-                            TandT2TimeZoneOffset, dtStart.ToUniversalTime().ToString("g"), dtEnd.ToUniversalTime().ToString("g"));
+                            timeZoneOffset, dtStart.ToUniversalTime().ToString("g"), dtEnd.ToUniversalTime().ToString("g"));
                     }
                 }
 
