@@ -1259,18 +1259,18 @@ namespace Melsalin.EnduraAPI
         /// Counting from 0, calls with 0 through 180 return the next count and the call with 181
         /// throws VideoNotFound: 182 waits, about 45 minutes in all.
         /// </summary>
-        static int RetryWait(int maxTries)
+        static int RetryWait(int attempt)
         {
-            TraceHelper.WriteWarning("Video Not available, waiting for 15 seconds before trying again (Attempt # {0})", maxTries);
+            TraceHelper.WriteWarning("Video Not available, waiting for 15 seconds before trying again (Attempt # {0})", attempt);
             System.Threading.Thread.Sleep(15000);
 
-            if (maxTries > 180)
+            if (attempt > 180)
             {
                 TraceHelper.WriteWarning("Video Not available, exceeded max attempts!");
                 throw new VideoNotFound();
             }
 
-            return ++maxTries;
+            return ++attempt;
         }
 
         #endregion
