@@ -2203,8 +2203,8 @@ namespace Melsalin.EnduraAPI
             // 0 asks for every frame when the calculator wants P-frames. Any other frame type asks
             // for I-frames only.
             sp.streamSession.iFrameOnly = FrameRateCalculator.CurrentFrameType == FrameType.PFrame ? 0 : 1;
-            // Same 900 seconds as refreshInterval, the lease RefreshSession renews.
-            sp.streamSession.refreshInterval = 900;
+            // The lease RefreshSession renews.
+            sp.streamSession.refreshInterval = refreshInterval;
 
             // The port search starts at 9010 for live and at 9000 plus twice the input source for
             // playback. For example, input 3 starts at 9006.
