@@ -1650,8 +1650,8 @@ namespace Melsalin.EnduraAPI
             reversePlay = true;
             var dtNow = DateTime.Now;
             // Reversing from live starts from a recorded window that begins 60 seconds ago.
-            var goBackEverIncrementalTime = dtNow.AddSeconds(-60);
-            SearchForVideo(goBackEverIncrementalTime, dtNow);
+            var searchStart = dtNow.AddSeconds(-60);
+            SearchForVideo(searchStart, dtNow);
         }
 
 
