@@ -1571,8 +1571,7 @@ namespace Melsalin.EnduraAPI
                 playbackStop = false;
                 if (playbackThread == null)
                 {
-                    ThreadStart thread = Playback;
-                    playbackThread = new Thread(thread);
+                    playbackThread = new Thread(Playback);
                     playbackThread.Name = "PlaybackThread";
                     playbackThread.Start();
                 }
@@ -1977,7 +1976,6 @@ namespace Melsalin.EnduraAPI
         void InternalInitializeVideo()
         {
             TraceHelper.WriteInfo("Initialize Video");
-            PlaybackMode mode = FrameRateCalculator.PlaybackMode;
 
             CameraConfig config;
             // A short-lived configuration client is used and closed in the finally. The cached
@@ -2080,11 +2078,10 @@ namespace Melsalin.EnduraAPI
 
         static SelectableString SelectableString(string str)
         {
-            SelectableString ss = new SelectableString()
+            return new SelectableString()
             {
                 Value = str
             };
-            return ss;
         }
 
         /// <summary>
@@ -2267,9 +2264,7 @@ namespace Melsalin.EnduraAPI
         static T CreateService<T>(string address)
         {
             Binding binding = DranetiaBinding.CreateCustomBinding();
-            T service = (T)Activator.CreateInstance(typeof(T), binding, new EndpointAddress(address));
-
-            return service;
+            return (T)Activator.CreateInstance(typeof(T), binding, new EndpointAddress(address));
         }
 
         static string EndpointAddress(VideoOutputPortTypeClient vo)
