@@ -2277,14 +2277,14 @@ namespace Melsalin.EnduraAPI
             return vo.Endpoint.Address.ToString();
         }
 
-        static string EndpointAddress(StreamControlPortTypeClient vo)
+        static string EndpointAddress(StreamControlPortTypeClient sc)
         {
-            if (vo == null || vo.Endpoint == null || string.IsNullOrEmpty(vo.Endpoint.Address.ToString()))
+            if (sc == null || sc.Endpoint == null || string.IsNullOrEmpty(sc.Endpoint.Address.ToString()))
             {
                 return string.Empty;
             }
 
-            return vo.Endpoint.Address.ToString();
+            return sc.Endpoint.Address.ToString();
         }
         #endregion
 
