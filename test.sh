@@ -1,12 +1,12 @@
 #!/usr/bin/env bash
-# Builds every part and runs all tests under Mono, against the Continuum stand-in database
+# Builds every project and runs all tests under Mono, against the Continuum stand-in database
 # (started on 127.0.0.1 by stubs/continuum-db.sh, which also writes the Continuum DSN).
 set -euo pipefail
 cd "$(dirname "$0")"
 export MONO_IOMAP=all TZ=${TZ:-America/New_York}   # a zone other than UTC, so UTC conversions show
 bash stubs/continuum-db.sh
 runner=${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe
-dotnet build examples/EnduraExample -o out/EnduraExample -nologo -v q   # the tests build every other part
+dotnet build examples/EnduraExample -o out/EnduraExample -nologo -v q   # the tests build every other project
 passed=0; failed=0; status=0
 for project in tests/*/*.csproj; do
   name=$(basename "$project" .csproj)
