@@ -145,7 +145,7 @@ namespace Melsalin.EnduraAPI
         }
         #endregion
 
-        #region Privet Variables
+        #region Private Variables
         DeviceRegistry deviceRegistry = null; // Master Discovery List
 
         /// <summary>
@@ -1083,10 +1083,10 @@ namespace Melsalin.EnduraAPI
 
             LogEvent(startTime, endTime);
 
-            // Camera.Playback is forced on for the query because CreateSteamCatalog treats an
+            // Camera.Playback is forced on for the query because CreateStreamCatalog treats an
             // empty catalog as missing video only in playback. The finally restores the caller's
             // value and playback mode even when the retries give up.
-            bool orginalPlayback = this.FrameRateCalculator.Camera.Playback;
+            bool originalPlayback = this.FrameRateCalculator.Camera.Playback;
             PlaybackMode originalMode = this.FrameRateCalculator.PlaybackMode;
 
             try
@@ -1110,7 +1110,7 @@ namespace Melsalin.EnduraAPI
                             // CreateStreamParameters choose the unicast address and the per-input
                             // port base for this marking session.
                             vo = GetVideoOutput();
-                            streamCatalog = CreateSteamCatalog(ref vo, sq, FrameRateCalculator.Camera);
+                            streamCatalog = CreateStreamCatalog(ref vo, sq, FrameRateCalculator.Camera);
                         }
                         catch (Exception ex)
                         {
@@ -1131,7 +1131,7 @@ namespace Melsalin.EnduraAPI
             }
             finally
             {
-                FrameRateCalculator.Camera.Playback = orginalPlayback;
+                FrameRateCalculator.Camera.Playback = originalPlayback;
                 FrameRateCalculator.PlaybackMode = originalMode;
             }
         }
@@ -1665,7 +1665,7 @@ namespace Melsalin.EnduraAPI
             {
                 videoSpeed = MELSALIN.Video.Extensions.VideoObject.VideoSpeed.speed1x;
             }
-            bool needPlayRestat = false;
+            bool needPlayRestart = false;
 
             TraceHelper.WriteInfo("Starting playback thread");
 
@@ -1678,7 +1678,7 @@ namespace Melsalin.EnduraAPI
 
                     lock (lockObj)
                     {
-                        // The result is not used, but a failure here sets needPlayRestat like any
+                        // The result is not used, but a failure here sets needPlayRestart like any
                         // other failure in the pass. The stop flag is checked only after this
                         // call, inside lockObj.
                         VideoOutputService.GetSessionParameters(currentSessionId);
@@ -1697,7 +1697,7 @@ namespace Melsalin.EnduraAPI
 
                         // After a failure, the next unpaused pass first re-seeks and then
                         // re-searches. If both fail, VideoStopped fires and the thread ends.
-                        if (needPlayRestat)
+                        if (needPlayRestart)
                         {
                             if (!FixPlayback())
                             {
@@ -1705,13 +1705,13 @@ namespace Melsalin.EnduraAPI
                             }
                         }
 
-                        needPlayRestat = false;
+                        needPlayRestart = false;
                         PlaybackStream();
                     }
                 }
                 catch (Exception)
                 {
-                    needPlayRestat = true;
+                    needPlayRestart = true;
                 }
                 finally
                 {
@@ -1888,7 +1888,7 @@ namespace Melsalin.EnduraAPI
                 FrameRateCalculator.Camera.Playback = true;
 
                 StreamQuery sq = CreateStreamQuery(dtStart, dtEnd);
-                StreamCatalog streamCatalog = CreateSteamCatalog(sq, FrameRateCalculator.Camera);
+                StreamCatalog streamCatalog = CreateStreamCatalog(sq, FrameRateCalculator.Camera);
                 StreamParameters sp = CreateStreamParameters(streamCatalog);
 
                 string ip = string.Empty;
@@ -2022,7 +2022,7 @@ namespace Melsalin.EnduraAPI
 
                 // MinValue makes CreateStreamQuery ask for "NOW" to "INFINITE".
                 StreamQuery sq = CreateStreamQuery(DateTime.MinValue, DateTime.MaxValue);
-                StreamCatalog streamCatalog = CreateSteamCatalog(sq, FrameRateCalculator.Camera);
+                StreamCatalog streamCatalog = CreateStreamCatalog(sq, FrameRateCalculator.Camera);
                 StreamParameters sp = CreateStreamParameters(streamCatalog);
 
                 string ip = string.Empty;
@@ -2088,22 +2088,22 @@ namespace Melsalin.EnduraAPI
         /// The field itself is passed by reference, so a client rebuilt during the query replaces
         /// videoOutput.
         /// </summary>
-        internal StreamCatalog CreateSteamCatalog(StreamQuery streamQuery, EnduraCamera activeCamera)
+        internal StreamCatalog CreateStreamCatalog(StreamQuery streamQuery, EnduraCamera activeCamera)
         {
             if (videoOutput == null)
             {
                 videoOutput = this.VideoOutputService;
             }
-            return CreateSteamCatalog(ref videoOutput, streamQuery, activeCamera);
+            return CreateStreamCatalog(ref videoOutput, streamQuery, activeCamera);
         }
 
         /// <summary>
         /// vo is passed by reference so that the caller keeps the replacement client when the first
         /// one is closed and rebuilt.
         /// </summary>
-        internal StreamCatalog CreateSteamCatalog(ref VideoOutputPortTypeClient vo, StreamQuery streamQuery, EnduraCamera activeCamera)
+        internal StreamCatalog CreateStreamCatalog(ref VideoOutputPortTypeClient vo, StreamQuery streamQuery, EnduraCamera activeCamera)
         {
-            TraceHelper.WriteInfo("CreateSteamCatalog");
+            TraceHelper.WriteInfo("CreateStreamCatalog");
             StreamCatalog streamCatalog = null;
             try
             {
